@@ -1,0 +1,16 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using SeriesAnimes.Pages;
+using SeriesAnimes.Interface;
+
+namespace SeriesAnimes
+{
+    public partial class MainPage : TabbedPage
+    {
+        public MainPage()
+        {
+            // Tabs follow XAML order: not-watched first, watched second.
+            InitializeComponent();
+        }
+    }
+}

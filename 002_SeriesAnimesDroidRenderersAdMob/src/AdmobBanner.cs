@@ -1,11 +1,12 @@
 using Android.Content;
 using Android.Gms.Ads;
+using Components;
 using SeriesAnimes.Core.AdMob;
 using SeriesAnimes.Droid.Renderers.AdMob;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
-[assembly: ExportRenderer(typeof(AdmobBannerView), typeof(AdmobBanner))]
+[assembly: ExportRenderer(typeof(AdMobView), typeof(AdmobBanner))]
 namespace SeriesAnimes.Droid.Renderers.AdMob
 {
     /// <summary>
@@ -25,12 +26,12 @@ namespace SeriesAnimes.Droid.Renderers.AdMob
         {
             base.OnElementChanged(e);
             //https://developers.google.com/admob/android/quick-start?hl=pt-br
-            if (Element is AdmobBannerView ad && e.OldElement == null)
+            if (Element is AdMobView ad && e.OldElement == null)
             {
                 var ads = new AdView(Context)
                 {
                     AdSize = AdSize.Banner,
-                    AdUnitId = ad.AdUnitID
+                    AdUnitId = ad.AdUnitId
                 };
 
                 using (var requestbuilder = new AdRequest.Builder())

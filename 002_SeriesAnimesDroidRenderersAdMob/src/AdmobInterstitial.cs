@@ -18,7 +18,7 @@ namespace SeriesAnimes.Droid.Renderers.AdMob
         /// </summary>
         public void Show(string adUnit)
         {
-            var appContext = Application.Context;
+            var appContext = Android.App.Application.Context;
             // Each call replaces the previous ad instance held in the field.
             _ad = new Android.Gms.Ads.InterstitialAd(appContext);
             _ad.AdUnitId = adUnit;

@@ -1,4 +1,4 @@
-using Core.ViewModels;
+using Pelvaren.Core.ViewModels;
 using Prism.Navigation;
 using System.Windows.Input;
 using Xamarin.Forms;

@@ -1,5 +1,5 @@
 using System;
-using Core.ViewModels;
+using Pelvaren.Core.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -1,7 +1,7 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using SeriesAnimes.Pages;
-using SeriesAnimes.Interface;
+using SeriesAnimes.Core.Interfaces;
 
 namespace SeriesAnimes
 {

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using SeriesAnimes.Core.Interfaces;
 using SeriesAnimes.Core.Models;
 using SQLiteNetExtensions.Extensions;
 

@@ -1,0 +1,7 @@
+namespace SeriesAnimes.Core.AdMob
+{
+    public interface IAdmobInterstitial
+    {
+        void Show(string adUnit);
+    }
+}

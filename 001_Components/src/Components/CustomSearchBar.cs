@@ -13,6 +13,6 @@ namespace Components
             BackgroundColor = Color.Transparent;
         }
 
-        public Keyboard Keyboard { get; set; }
+        public new Keyboard Keyboard { get => base.Keyboard; set => base.Keyboard = value; }
     }
 }
